@@ -2,7 +2,7 @@ using System.Windows;
 
 namespace WpfApplication1 {
     /// <summary>
-    /// Application
+    /// Interaction logic for App.xaml
     /// </summary>
     public partial class App : Application {
     }
